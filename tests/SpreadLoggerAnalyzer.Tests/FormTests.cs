@@ -48,6 +48,9 @@ namespace SpreadLoggerAnalyzer.Tests
             this.Find<Button>("btnAnalyze").PerformClick();
         }
 
+        /// <summary>
+        /// ラベルの表示文字列を読む
+        /// </summary>
         private string Text(string label)
         {
             return this.Find<Label>(label).Text;
@@ -134,33 +137,23 @@ namespace SpreadLoggerAnalyzer.Tests
         }
 
         [Theory]
-        [InlineData("AUDUSD.csv", "2.0")]    // USD系
-        [InlineData("USDCHF.csv", "2.2")]    // USD/???: Rateを掛ける
-        [InlineData("EURGBP.csv", "1.9")]    // EUR系
-        [InlineData("GBPCHF.csv", "1.6")]    // GBP系
-        [InlineData("AUDCHF.csv", "2.5")]    // AUD系
-        [InlineData("AUDJPY.csv", "1.9")]    // JPY系: AUDJPYで×100
-        [InlineData("NZDCHF.csv", "1.0")]    // その他: 加算しない
-        public void CommissionIsAddedByPairTypeOfFileName(string fileName, string expected)
+        [InlineData("AUDUSD.csv", "rdoUsd", "2.0")]    // USD系
+        [InlineData("USDCHF.csv", "rdoUsd", "2.2")]    // USD/???: Rateを掛ける
+        [InlineData("EURGBP.csv", "rdoUsd", "1.9")]    // EUR系
+        [InlineData("GBPCHF.csv", "rdoUsd", "1.6")]    // GBP系
+        [InlineData("AUDCHF.csv", "rdoUsd", "2.5")]    // AUD系
+        [InlineData("AUDJPY.csv", "rdoUsd", "1.9")]    // JPY系: AUDJPYで×100
+        [InlineData("NZDCHF.csv", "rdoUsd", "1.0")]    // その他: 加算しない
+        [InlineData("AUDUSD.csv", "rdoAud", "1.8")]    // AUD建て: AUDUSDで割らない
+        public void CommissionIsAddedByPairTypeOfFileName(string fileName, string currency, string expected)
         {
             this.Find<CheckBox>("chkCommission").Checked = true;
             this.Find<TextBox>("txtCommission").Text = "10";
+            this.Find<RadioButton>(currency).Checked = true;
 
             this.Analyze(fileName, "2026/12/07 10:00:00,1.0,1.2,0.8,72,1.6,2.5");
 
             Assert.Equal(expected, this.Text("lblAllAve"));
-        }
-
-        [Fact]
-        public void CommissionInAudIsNotConvertedFromUsd()
-        {
-            this.Find<CheckBox>("chkCommission").Checked = true;
-            this.Find<TextBox>("txtCommission").Text = "10";
-            this.Find<RadioButton>("rdoAud").Checked = true;
-
-            this.Analyze("AUDUSD.csv", "2026/12/07 10:00:00,1.0,1.2,0.8,72,1.6,2.5");
-
-            Assert.Equal("1.8", this.Text("lblAllAve"));
         }
 
         [Fact]
