@@ -107,6 +107,14 @@ namespace SpreadLoggerAnalyzer
 
             PairType pairType = this.GetPairType();
 
+            // 手数料が数値でなければ加算できない
+            double commission;
+            if (this.chkCommission.Checked && pairType != PairType.other && !double.TryParse(this.txtCommission.Text, out commission))
+            {
+                MessageBox.Show("手数料を入力してください。");
+                return;
+            }
+
             int cntDayOfWeek = 0;
             int cntHour = 0;
             int total = 0;

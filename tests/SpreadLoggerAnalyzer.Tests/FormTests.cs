@@ -157,6 +157,18 @@ namespace SpreadLoggerAnalyzer.Tests
         }
 
         [Fact]
+        public void CommissionWithoutAmountShowsMessageAndFillsNothing()
+        {
+            this.Find<CheckBox>("chkCommission").Checked = true;
+            Func<Form> shown = this.CloseNextForm();
+
+            this.Analyze("USDJPY.csv", "2026/12/07 10:00:00,1.0,110,0.8,72,1.6,2.5");
+
+            Assert.NotNull(shown());
+            Assert.Equal("", this.Text("lblAllAve"));
+        }
+
+        [Fact]
         public void SiteLinkIsMarkedVisitedAndOpened()
         {
             // Monoは URL を PATH 上のプログラムとして探すので、記録するだけのスクリプトを置く
