@@ -221,7 +221,7 @@ namespace SpreadLoggerAnalyzer
                 sum = sum + spread;
 
                 // 最大
-                maxSpread = this.GetLager(spread, maxSpread);
+                maxSpread = this.GetLarger(spread, maxSpread);
 
                 // 最小
                 minSpread = this.GetSmaller(spread, minSpread);
@@ -232,13 +232,13 @@ namespace SpreadLoggerAnalyzer
                 // 曜日
                 sumWeekDays[cntDayOfWeek] = sumWeekDays[cntDayOfWeek] + spread;
                 cntWeekDays[cntDayOfWeek] = cntWeekDays[cntDayOfWeek] + 1;
-                maxWeekDays[cntDayOfWeek] = GetLager(spread, maxWeekDays[cntDayOfWeek]);
+                maxWeekDays[cntDayOfWeek] = GetLarger(spread, maxWeekDays[cntDayOfWeek]);
                 minWeekDays[cntDayOfWeek] = GetSmaller(spread, minWeekDays[cntDayOfWeek]);
 
                 // 時間
                 sumHours[cntHour] = sumHours[cntHour] + spread;
                 cntHours[cntHour] = cntHours[cntHour] + 1;
-                maxHours[cntHour] = GetLager(spread, maxHours[cntHour]);
+                maxHours[cntHour] = GetLarger(spread, maxHours[cntHour]);
                 minHours[cntHour] = GetSmaller(spread, minHours[cntHour]);
             }
             {
@@ -458,7 +458,7 @@ namespace SpreadLoggerAnalyzer
         /// <param name="value1"></param>
         /// <param name="value2"></param>
         /// <returns></returns>
-        private double GetLager(double value1, double value2)
+        private double GetLarger(double value1, double value2)
         {
             if (value1 > value2)
             {
