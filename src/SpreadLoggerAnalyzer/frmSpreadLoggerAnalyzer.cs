@@ -129,14 +129,14 @@ namespace SpreadLoggerAnalyzer
             double[] maxWeekDays = new double[7];
             double[] minWeekDays = new double[7] { 99, 99, 99, 99, 99, 99, 99 };
 
-            double[] sortedAveWeekDays = new double[7];
+            double[] aveWeekDays = new double[7];
 
             double[] sumHours = CreateHourArray(0);
             double[] cntHours = CreateHourArray(0);
             double[] maxHours = CreateHourArray(0);
             double[] minHours = CreateHourArray(99);
 
-            double[] sortedAveHours = new double[24];
+            double[] aveHours = new double[24];
 
             double rate = 0;
 
@@ -254,15 +254,15 @@ namespace SpreadLoggerAnalyzer
                 /*****************
                    曜日結果
                  *****************/
-                sortedAveWeekDays = this.GetAveArray(sumWeekDays, cntWeekDays, 7);
+                aveWeekDays = this.GetAveArray(sumWeekDays, cntWeekDays, 7);
 
-                this.lblWeekAveSun.Text = this.GetDisplayValue(sortedAveWeekDays[0]);
-                this.lblWeekAveMon.Text = this.GetDisplayValue(sortedAveWeekDays[1]);
-                this.lblWeekAveTue.Text = this.GetDisplayValue(sortedAveWeekDays[2]);
-                this.lblWeekAveWed.Text = this.GetDisplayValue(sortedAveWeekDays[3]);
-                this.lblWeekAveThu.Text = this.GetDisplayValue(sortedAveWeekDays[4]);
-                this.lblWeekAveFri.Text = this.GetDisplayValue(sortedAveWeekDays[5]);
-                this.lblWeekAveSat.Text = this.GetDisplayValue(sortedAveWeekDays[6]);
+                this.lblWeekAveSun.Text = this.GetDisplayValue(aveWeekDays[0]);
+                this.lblWeekAveMon.Text = this.GetDisplayValue(aveWeekDays[1]);
+                this.lblWeekAveTue.Text = this.GetDisplayValue(aveWeekDays[2]);
+                this.lblWeekAveWed.Text = this.GetDisplayValue(aveWeekDays[3]);
+                this.lblWeekAveThu.Text = this.GetDisplayValue(aveWeekDays[4]);
+                this.lblWeekAveFri.Text = this.GetDisplayValue(aveWeekDays[5]);
+                this.lblWeekAveSat.Text = this.GetDisplayValue(aveWeekDays[6]);
 
                 this.lblWeekMaxSun.Text = this.GetDisplayValue(maxWeekDays[0]);
                 this.lblWeekMaxMon.Text = this.GetDisplayValue(maxWeekDays[1]);
@@ -283,32 +283,32 @@ namespace SpreadLoggerAnalyzer
                 /*****************
                    時間結果
                  *****************/
-                sortedAveHours = this.GetAveArray(sumHours, cntHours, 24);
+                aveHours = this.GetAveArray(sumHours, cntHours, 24);
 
-                this.lblHourAve0.Text = this.GetDisplayValue(sortedAveHours[0]);
-                this.lblHourAve1.Text = this.GetDisplayValue(sortedAveHours[1]);
-                this.lblHourAve2.Text = this.GetDisplayValue(sortedAveHours[2]);
-                this.lblHourAve3.Text = this.GetDisplayValue(sortedAveHours[3]);
-                this.lblHourAve4.Text = this.GetDisplayValue(sortedAveHours[4]);
-                this.lblHourAve5.Text = this.GetDisplayValue(sortedAveHours[5]);
-                this.lblHourAve6.Text = this.GetDisplayValue(sortedAveHours[6]);
-                this.lblHourAve7.Text = this.GetDisplayValue(sortedAveHours[7]);
-                this.lblHourAve8.Text = this.GetDisplayValue(sortedAveHours[8]);
-                this.lblHourAve9.Text = this.GetDisplayValue(sortedAveHours[9]);
-                this.lblHourAve10.Text = this.GetDisplayValue(sortedAveHours[10]);
-                this.lblHourAve11.Text = this.GetDisplayValue(sortedAveHours[11]);
-                this.lblHourAve12.Text = this.GetDisplayValue(sortedAveHours[12]);
-                this.lblHourAve13.Text = this.GetDisplayValue(sortedAveHours[13]);
-                this.lblHourAve14.Text = this.GetDisplayValue(sortedAveHours[14]);
-                this.lblHourAve15.Text = this.GetDisplayValue(sortedAveHours[15]);
-                this.lblHourAve16.Text = this.GetDisplayValue(sortedAveHours[16]);
-                this.lblHourAve17.Text = this.GetDisplayValue(sortedAveHours[17]);
-                this.lblHourAve18.Text = this.GetDisplayValue(sortedAveHours[18]);
-                this.lblHourAve19.Text = this.GetDisplayValue(sortedAveHours[19]);
-                this.lblHourAve20.Text = this.GetDisplayValue(sortedAveHours[20]);
-                this.lblHourAve21.Text = this.GetDisplayValue(sortedAveHours[21]);
-                this.lblHourAve22.Text = this.GetDisplayValue(sortedAveHours[22]);
-                this.lblHourAve23.Text = this.GetDisplayValue(sortedAveHours[23]);
+                this.lblHourAve0.Text = this.GetDisplayValue(aveHours[0]);
+                this.lblHourAve1.Text = this.GetDisplayValue(aveHours[1]);
+                this.lblHourAve2.Text = this.GetDisplayValue(aveHours[2]);
+                this.lblHourAve3.Text = this.GetDisplayValue(aveHours[3]);
+                this.lblHourAve4.Text = this.GetDisplayValue(aveHours[4]);
+                this.lblHourAve5.Text = this.GetDisplayValue(aveHours[5]);
+                this.lblHourAve6.Text = this.GetDisplayValue(aveHours[6]);
+                this.lblHourAve7.Text = this.GetDisplayValue(aveHours[7]);
+                this.lblHourAve8.Text = this.GetDisplayValue(aveHours[8]);
+                this.lblHourAve9.Text = this.GetDisplayValue(aveHours[9]);
+                this.lblHourAve10.Text = this.GetDisplayValue(aveHours[10]);
+                this.lblHourAve11.Text = this.GetDisplayValue(aveHours[11]);
+                this.lblHourAve12.Text = this.GetDisplayValue(aveHours[12]);
+                this.lblHourAve13.Text = this.GetDisplayValue(aveHours[13]);
+                this.lblHourAve14.Text = this.GetDisplayValue(aveHours[14]);
+                this.lblHourAve15.Text = this.GetDisplayValue(aveHours[15]);
+                this.lblHourAve16.Text = this.GetDisplayValue(aveHours[16]);
+                this.lblHourAve17.Text = this.GetDisplayValue(aveHours[17]);
+                this.lblHourAve18.Text = this.GetDisplayValue(aveHours[18]);
+                this.lblHourAve19.Text = this.GetDisplayValue(aveHours[19]);
+                this.lblHourAve20.Text = this.GetDisplayValue(aveHours[20]);
+                this.lblHourAve21.Text = this.GetDisplayValue(aveHours[21]);
+                this.lblHourAve22.Text = this.GetDisplayValue(aveHours[22]);
+                this.lblHourAve23.Text = this.GetDisplayValue(aveHours[23]);
 
                 this.lblHourMax0.Text = this.GetDisplayValue(maxHours[0]);
                 this.lblHourMax1.Text = this.GetDisplayValue(maxHours[1]);
