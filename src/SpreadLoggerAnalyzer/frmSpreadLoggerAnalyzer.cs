@@ -115,8 +115,8 @@ namespace SpreadLoggerAnalyzer
                 return;
             }
 
-            int cntDayOfWeek = 0;
-            int cntHour = 0;
+            int dayOfWeek = 0;
+            int hour = 0;
             int total = 0;
             double spread = 0;
             double commToSpread = 0;
@@ -144,8 +144,8 @@ namespace SpreadLoggerAnalyzer
             {
                 date = Convert.ToDateTime(dr["Date"]);
 
-                cntDayOfWeek = Convert.ToInt32(date.DayOfWeek);   // 曜日
-                cntHour = date.Hour;    // 時間
+                dayOfWeek = Convert.ToInt32(date.DayOfWeek);   // 曜日
+                hour = date.Hour;    // 時間
 
                 // スプレッド
                 spread = double.Parse(dr["Spread"].ToString());
@@ -230,16 +230,16 @@ namespace SpreadLoggerAnalyzer
                 total = total + 1;
 
                 // 曜日
-                sumWeekDays[cntDayOfWeek] = sumWeekDays[cntDayOfWeek] + spread;
-                cntWeekDays[cntDayOfWeek] = cntWeekDays[cntDayOfWeek] + 1;
-                maxWeekDays[cntDayOfWeek] = GetLarger(spread, maxWeekDays[cntDayOfWeek]);
-                minWeekDays[cntDayOfWeek] = GetSmaller(spread, minWeekDays[cntDayOfWeek]);
+                sumWeekDays[dayOfWeek] = sumWeekDays[dayOfWeek] + spread;
+                cntWeekDays[dayOfWeek] = cntWeekDays[dayOfWeek] + 1;
+                maxWeekDays[dayOfWeek] = GetLarger(spread, maxWeekDays[dayOfWeek]);
+                minWeekDays[dayOfWeek] = GetSmaller(spread, minWeekDays[dayOfWeek]);
 
                 // 時間
-                sumHours[cntHour] = sumHours[cntHour] + spread;
-                cntHours[cntHour] = cntHours[cntHour] + 1;
-                maxHours[cntHour] = GetLarger(spread, maxHours[cntHour]);
-                minHours[cntHour] = GetSmaller(spread, minHours[cntHour]);
+                sumHours[hour] = sumHours[hour] + spread;
+                cntHours[hour] = cntHours[hour] + 1;
+                maxHours[hour] = GetLarger(spread, maxHours[hour]);
+                minHours[hour] = GetSmaller(spread, minHours[hour]);
             }
             {
                 /*****************
