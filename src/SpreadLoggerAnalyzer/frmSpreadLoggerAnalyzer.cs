@@ -138,7 +138,7 @@ namespace SpreadLoggerAnalyzer
 
             double[] aveHours = new double[24];
 
-            double rate = 0;
+            double audusdRate = 0;
 
             foreach (DataRow dr in csvData.Rows)
             {
@@ -151,7 +151,7 @@ namespace SpreadLoggerAnalyzer
                 spread = double.Parse(dr["Spread"].ToString());
 
                 // AUDUSDレート
-                rate = double.Parse(dr["AUDUSD"].ToString());
+                audusdRate = double.Parse(dr["AUDUSD"].ToString());
 
                 // 手数料を加算
                 if (this.chkCommission.Checked && pairType != PairType.other)
@@ -159,7 +159,7 @@ namespace SpreadLoggerAnalyzer
                     // USD系
                     if (pairType == PairType.usd)
                     {
-                        commToSpread = this.GetCommissionToSpread(rate, rate);
+                        commToSpread = this.GetCommissionToSpread(audusdRate, audusdRate);
 
                         // USD/???
                         if (Path.GetFileName(this.txtLogFile.Text).IndexOf("USD") == 0)
@@ -172,7 +172,7 @@ namespace SpreadLoggerAnalyzer
                     else if (pairType == PairType.eur)
                     {
                         double eurToAud = 1 / double.Parse(dr["EURAUD"].ToString());
-                        commToSpread = this.GetCommissionToSpread(eurToAud, rate);
+                        commToSpread = this.GetCommissionToSpread(eurToAud, audusdRate);
 
                         // EUR/???の場合
                         if (Path.GetFileName(this.txtLogFile.Text).IndexOf("EUR") == 0)
@@ -185,7 +185,7 @@ namespace SpreadLoggerAnalyzer
                     else if (pairType == PairType.gbp)
                     {
                         double gbpToAud = 1 / double.Parse(dr["GBPAUD"].ToString());
-                        commToSpread = this.GetCommissionToSpread(gbpToAud, rate);
+                        commToSpread = this.GetCommissionToSpread(gbpToAud, audusdRate);
 
                         // GBP/???の場合
                         if (Path.GetFileName(this.txtLogFile.Text).IndexOf("GBP") == 0)
@@ -198,7 +198,7 @@ namespace SpreadLoggerAnalyzer
                     else if (pairType == PairType.aud)
                     {
                         double audToAud = 1;
-                        commToSpread = this.GetCommissionToSpread(audToAud, rate);
+                        commToSpread = this.GetCommissionToSpread(audToAud, audusdRate);
 
                         // AUD/???の場合
                         if (Path.GetFileName(this.txtLogFile.Text).IndexOf("AUD") == 0)
@@ -211,7 +211,7 @@ namespace SpreadLoggerAnalyzer
                     else
                     {
                         commToSpread = this.GetCommissionToSpreadJPY(double.Parse(dr["AUDJPY"].ToString()),
-                                                                     rate);
+                                                                     audusdRate);
                     }
 
                     spread = spread + commToSpread;
